@@ -13,8 +13,6 @@ public class SelectGun : MonoBehaviour {
 	{
 		// The key becomes "isWeapon1Purchased"; a missing key reads as 0, meaning not bought.
 		if (PlayerPrefs.GetInt ("isWeapon" + 1 + "Purchased") == 1) {
-			// Only Awake clears the default rifle; Update sets ak47behavious without clearing it,
-			// so a mid-play purchase leaves both.
 			ak47defaultbehavious.haveWeapon = false;
 			ak47behavious.haveWeapon = true;
 		}
@@ -38,8 +36,9 @@ public class SelectGun : MonoBehaviour {
 
 	void Update()
 	{
-		// Flags are only ever set true, never cleared.
+		// A bought ak47 takes the default rifle's place, as in Awake.
 		if (PlayerPrefs.GetInt ("isWeapon" + 1 + "Purchased") == 1) {
+			ak47defaultbehavious.haveWeapon = false;
 			ak47behavious.haveWeapon = true;
 		}
 

@@ -20,4 +20,10 @@ public class SelectGunTests {
 	{
 		Assert.StartsWith ("Awake: ak47behavious shotgunbehavious\n", Run ("1", "4"));
 	}
+
+	[Fact]
+	public void UpdateGivesWeaponsBoughtDuringPlay()
+	{
+		Assert.EndsWith ("Update: ak47behavious sniperbehavious\n", Run ("+", "1", "5"));
+	}
 }
